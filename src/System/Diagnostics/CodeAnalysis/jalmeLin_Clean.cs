@@ -8,7 +8,11 @@ namespace System.Diagnostics.CodeAnalysis
 	internal sealed class MemberNotNullAttribute : Attribute
 	{
 		private readonly string[] members;
-		public string[] Members => null;
+		public MemberNotNullAttribute(params string[] members)
+		{
+			this.members = members;
+		}
+		public string[] Members => members;
 	}
 	/// <summary>
 	/// Same as above, but the listed members are non-null only when the member returns the value in
@@ -19,15 +23,20 @@ namespace System.Diagnostics.CodeAnalysis
 	{
 		private readonly bool returnValue;
 		private readonly string[] members;
+		public MemberNotNullWhenAttribute(bool returnValue, params string[] members)
+		{
+			this.returnValue = returnValue;
+			this.members = members;
+		}
 		public bool ReturnValue
 		{
 			get
 			{
-				bool result = default(bool);
+				bool result = returnValue;
 				return result;
 			}
 		}
-		public string[] Members => null;
+		public string[] Members => members;
 	}
 }
 
@@ -41,19 +50,24 @@ namespace System.Runtime.CompilerServices
 	internal sealed class CompilerFeatureRequiredAttribute : Attribute
 	{
 		private readonly string featureName;
-		private readonly bool isOptional;
+		private bool isOptional;
 		public const string RefStructs = "RefStructs";
 		public const string RequiredMembers = "RequiredMembers";
-		public string FeatureName => null;
+		public CompilerFeatureRequiredAttribute(string featureName)
+		{
+			this.featureName = featureName;
+		}
+		public string FeatureName => featureName;
 		public bool IsOptional
 		{
 			get
 			{
-				bool result = default(bool);
+				bool result = isOptional;
 				return result;
 			}
 			set
 			{
+				isOptional = value;
 			}
 		}
 	}
@@ -64,7 +78,11 @@ namespace System.Runtime.CompilerServices
 	internal sealed class CallerArgumentExpressionAttribute : Attribute
 	{
 		private readonly string parameterName;
+		public CallerArgumentExpressionAttribute(string parameterName)
+		{
+			this.parameterName = parameterName;
+		}
 
-		public string ParameterName => null;
+		public string ParameterName => parameterName;
 	}
 }
