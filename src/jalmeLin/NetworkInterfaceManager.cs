@@ -7,16 +7,14 @@ public class NetworkInterfaceManager
 	/// </summary>
 	public static bool IsNetworkAvailable()
 	{
-		bool result = default(bool);
-		return result;
+		return false;
 	}
 	/// <summary>
 	/// Always returns false; no request is ever on hold.
 	/// </summary>
 	public static bool IsNetworkRequestOnHold()
 	{
-		bool result = default(bool);
-		return result;
+		return false;
 	}
 	public static void SubmitNetworkRequest()
 	{
